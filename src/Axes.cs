@@ -2,6 +2,20 @@ using System.Linq;
 using Chimera.Interfaces;
 
 namespace Joystick {
+	public class DPadAxis(bool x, AxisBinding binding) {
+		public readonly AxisBinding Binding = binding;
+		public float Value => x
+			? (Gamepad.DPadRight ? 1 : 0) - (Gamepad.DPadLeft ? 1 : 0)
+			: (Gamepad.DPadUp ? 1 : 0) - (Gamepad.DPadDown ? 1 : 0);
+	}
+
+	public class ThumbstickAxis(bool left, bool x, AxisBinding binding) {
+		public readonly AxisBinding Binding = binding;
+		public float Value => (float)(left
+			? (x ? Gamepad.LeftThumbX : Gamepad.LeftThumbY)
+			: (x ? Gamepad.RightThumbX : Gamepad.RightThumbY)) / short.MaxValue;
+	}
+
 	/// <summary>
 	/// Each axis class only fixes its base constructor arguments, so the classes differ in those
 	/// arguments alone.
